@@ -2,6 +2,7 @@ using Galnelin.Core.InputBoxD;
 using Core.Clases.CajaDialogo;
 using Devart.Data.PostgreSql;
 using Infragistics.Win.UltraWinGrid;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 using Probador.DataSet;
 using Probador.Properties;
 using System;
