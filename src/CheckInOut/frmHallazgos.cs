@@ -393,7 +393,7 @@ namespace Probador.CheckInOut
 
 
 
-                    foreach (UltraGridRow row2 in grHallazgos.DisplayLayout.Bands[1].GetRowEnumerator(GridRowType.DataRow))
+                    foreach (UltraGridRow row2 in row.ChildBands[0].Rows)
                     {
                         PgSqlCommand comando2 = new PgSqlCommand("select * from area_servicio.ft_insert_detalle_observaciones_version_2(:p_id_observacion," +
                                                                                                             ":p_descripcion," +
