@@ -8,7 +8,6 @@ namespace GrapeCity.ActiveReports.Viewer.Win
     public class Viewer : UserControl
     {
         private const int Gap = 10;
-        private SectionReport report;
 
         public Viewer()
         {
@@ -17,16 +16,9 @@ namespace GrapeCity.ActiveReports.Viewer.Win
             BackColor = Color.DarkGray;
         }
 
-        /// <summary>The pages of the loaded report, or null before LoadDocument.</summary>
-        public SectionDocument Document
-        {
-            get { return report == null ? null : report.Document; }
-        }
-
         /// <summary>Runs the report and shows its pages at 96 dpi.</summary>
         public void LoadDocument(SectionReport report)
         {
-            this.report = report;
             ClearPages();
             report.Run();
             SuspendLayout();

@@ -144,11 +144,6 @@ namespace Devart.Data.PostgreSql
         {
             return (DateTime)GetValue(i);
         }
-
-        public bool IsDBNull(int i)
-        {
-            return GetValue(i) == DBNull.Value;
-        }
     }
 
     public class PgSqlDataAdapter

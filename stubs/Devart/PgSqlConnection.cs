@@ -1,6 +1,5 @@
 // Stand-in for Devart dotConnect for PostgreSQL (Devart.Data.PostgreSql), which no registry here
 // serves. Written from the project's calls only; the real work is handed on to Npgsql.
-using System.Data;
 using Npgsql;
 
 namespace Devart.Data.PostgreSql
@@ -20,19 +19,9 @@ namespace Devart.Data.PostgreSql
             Inner = new NpgsqlConnection(connectionString);
         }
 
-        public ConnectionState State
-        {
-            get { return Inner.State; }
-        }
-
         public void Open()
         {
             Inner.Open();
-        }
-
-        public void Close()
-        {
-            Inner.Close();
         }
 
         public PgSqlTransaction BeginTransaction()
