@@ -65,7 +65,7 @@ namespace Probador.CheckInOut
 
                 miComando.Parameters.Add("p_id_log", PgSqlType.Int).Value = idLog;
 
-                PgSqlDataReader miDataReader = miComando.ExecuteReader();
+                using PgSqlDataReader miDataReader = miComando.ExecuteReader();
 
                 if (miDataReader.Read())
                 {
@@ -101,7 +101,7 @@ namespace Probador.CheckInOut
 
                 comandoH.Parameters.Add("p_id_log", PgSqlType.Int).Value = idLog;
 
-                PgSqlDataReader miDataReader = comandoH.ExecuteReader();
+                using PgSqlDataReader miDataReader = comandoH.ExecuteReader();
 
                 // Fill appends to the tables, so both are emptied first; otherwise reloading would
                 // duplicate rows.
@@ -126,7 +126,7 @@ namespace Probador.CheckInOut
                     // the symptoms of every solicitud in the log.
                     da1.Fill(dsHallazgos2.sintomas);
 
-                    PgSqlDataReader miDataReaderS = miComandoS.ExecuteReader();
+                    using PgSqlDataReader miDataReaderS = miComandoS.ExecuteReader();
 
                     while (miDataReaderS.Read())
                     {
@@ -470,7 +470,7 @@ namespace Probador.CheckInOut
 
         /// <summary>
         /// Opens one report window per solicitud in the log, as siblings of this form under the
-        /// same MDI parent. Nothing happens for a log id of 0 or below, and errors are ignored.
+        /// same MDI parent. Nothing happens for a log id of 0 or below, and an error is shown.
         /// </summary>
         private void cmdReimprimir_Click(object sender, EventArgs e)
         {
@@ -483,7 +483,7 @@ namespace Probador.CheckInOut
 
                     comando.Parameters.Add("p_id_log", PgSqlType.Int).Value = vIdLog;
 
-                    PgSqlDataReader dr = comando.ExecuteReader();
+                    using PgSqlDataReader dr = comando.ExecuteReader();
 
                     while (dr.Read())
                     {
@@ -504,7 +504,10 @@ namespace Probador.CheckInOut
                         }
                     }
                 }
-                catch { }
+                catch (Exception ex)
+                {
+                    CajaDialogo.Error(ex.Message);
+                }
             }
         }
 

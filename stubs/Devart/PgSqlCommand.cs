@@ -86,7 +86,7 @@ namespace Devart.Data.PostgreSql
 
         /// <summary>
         /// Fetches every row before returning, so the connection is free for other commands while
-        /// the reader is read, and the reader needs no closing.
+        /// the reader is read.
         /// </summary>
         public PgSqlDataReader ExecuteReader()
         {
@@ -104,7 +104,7 @@ namespace Devart.Data.PostgreSql
         }
     }
 
-    public class PgSqlDataReader
+    public class PgSqlDataReader : IDisposable
     {
         readonly List<object[]> rows;
         int current = -1;
@@ -143,6 +143,12 @@ namespace Devart.Data.PostgreSql
         public DateTime GetDateTime(int i)
         {
             return (DateTime)GetValue(i);
+        }
+
+        /// <summary>Releases the fetched rows; Read then finds no more.</summary>
+        public void Dispose()
+        {
+            rows.Clear();
         }
     }
 

@@ -28,7 +28,7 @@ namespace Planillass.Clases
                 "from planillas.empleado where codigo_empleado = :codigo;", psConnection);
             comando.Parameters.Add("codigo", PgSqlType.VarChar).Value = codigo;
 
-            PgSqlDataReader dr = comando.ExecuteReader();
+            using PgSqlDataReader dr = comando.ExecuteReader();
             Recuperado = dr.Read();
             if (Recuperado)
             {

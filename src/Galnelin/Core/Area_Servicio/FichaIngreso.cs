@@ -33,7 +33,7 @@ namespace Galnelin.Core.Area_Servicio
                 "from area_servicio.ficha_ingreso where id_ficha_ingreso = :id;", psConnection);
             comando.Parameters.Add("id", PgSqlType.Int).Value = id;
 
-            PgSqlDataReader dr = comando.ExecuteReader();
+            using PgSqlDataReader dr = comando.ExecuteReader();
             if (!dr.Read())
             {
                 return false;

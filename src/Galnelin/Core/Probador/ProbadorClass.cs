@@ -26,7 +26,8 @@ namespace Galnelin.Core.Probador
                 "where codigo_empleado = :codigo;", psConnection);
             comando.Parameters.Add("codigo", PgSqlType.VarChar).Value = codigo;
 
-            if (!comando.ExecuteReader().Read())
+            using PgSqlDataReader dr = comando.ExecuteReader();
+            if (!dr.Read())
             {
                 return false;
             }

@@ -48,7 +48,7 @@ namespace Galnelin.Core.Probador
                 "where p.id_solicitud = :id;", psConnection);
             comando.Parameters.Add("id", PgSqlType.Int).Value = id;
 
-            PgSqlDataReader dr = comando.ExecuteReader();
+            using PgSqlDataReader dr = comando.ExecuteReader();
             if (!dr.Read())
             {
                 return false;
