@@ -154,7 +154,7 @@ namespace Probador.Reporte
                 cmdLog.Parameters.Add("p_id_log", Devart.Data.PostgreSql.PgSqlType.Integer).Value = pIdLog;
                 cmdLog.Parameters.Add("p_id_ruta", Devart.Data.PostgreSql.PgSqlType.Integer).Value = pIdRuta;
 
-                Devart.Data.PostgreSql.PgSqlDataReader drLog = cmdLog.ExecuteReader();
+                using Devart.Data.PostgreSql.PgSqlDataReader drLog = cmdLog.ExecuteReader();
 
                 while (drLog.Read())
                 {
