@@ -325,13 +325,13 @@ namespace Probador.Reporte
             // This runs when the report starts, not in the constructor, so psConnection must still
             // be open then. It uses whichever ficha was loaded last, which in the log constructor
             // is the first test's ficha.
-            lblAQueVinoElCliente.Text = CargarAQUeVinoElCLiente();
+            lblAQueVinoElCliente.Text = CargarAQueVinoElCliente();
         }
 
         /// <summary>
         /// Returns the reason for the visit for the loaded ficha, upper-cased.
         /// </summary>
-        private string CargarAQUeVinoElCLiente()
+        private string CargarAQueVinoElCliente()
         {
 
             Devart.Data.PostgreSql.PgSqlCommand cmd = new Devart.Data.PostgreSql.PgSqlCommand(@"select * from  taller.sp_return_a_que_vino ( :id)", psConnection);
