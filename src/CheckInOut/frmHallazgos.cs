@@ -74,9 +74,7 @@ namespace Probador.CheckInOut
                     var s = miDataReader.GetInt32(2);
 
                     // Example: columns 0, 45, 30 give 00:45:30.
-                    var time = new TimeSpan(h,m,s);
-
-                    Cronometro = time;
+                    Cronometro = new TimeSpan(h,m,s);
 
                     timerCronometro.Enabled = true;
                     timerCronometro.Start();
