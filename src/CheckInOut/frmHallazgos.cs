@@ -197,9 +197,7 @@ namespace Probador.CheckInOut
         /// </summary>
         private void grHallazgos_ClickCellButton(object sender, CellEventArgs e)
         {
-            string col = e.Cell.Column.Key;
-
-            switch (col)
+            switch (e.Cell.Column.Key)
             {
                 case ("bueno"):
                     e.Cell.Row.Appearance.BackColor = Color.LightCoral;
@@ -443,9 +441,7 @@ namespace Probador.CheckInOut
         /// </summary>
         private void grHallazgos_ClickCell(object sender, ClickCellEventArgs e)
         {
-            string col = e.Cell.Column.Key;
-
-            if (col == "descripcion")
+            if (e.Cell.Column.Key == "descripcion")
                 e.Cell.Row.Expanded = !e.Cell.Row.Expanded;
         }
 
@@ -459,9 +455,7 @@ namespace Probador.CheckInOut
         /// </summary>
         private void timerCronometro_Tick(object sender, EventArgs e)
         {
-            System.TimeSpan interval = new System.TimeSpan(0, 0, 1);
-
-            Cronometro = Cronometro - interval;
+            Cronometro = Cronometro - new System.TimeSpan(0, 0, 1);
 
             lblCronometro.Text = Cronometro.ToString();
         }
