@@ -28,7 +28,7 @@ namespace Probador.Reporte
             this.lblNombreCliente = new GrapeCity.ActiveReports.SectionReportModel.Label();
             this.line1 = new GrapeCity.ActiveReports.SectionReportModel.Line();
             this.picture1 = new GrapeCity.ActiveReports.SectionReportModel.Picture();
-            this.lbltelefnosCliente = new GrapeCity.ActiveReports.SectionReportModel.Label();
+            this.lblTelefonosCliente = new GrapeCity.ActiveReports.SectionReportModel.Label();
             this.label8 = new GrapeCity.ActiveReports.SectionReportModel.Label();
             this.lblClienteAsisteAlaPrueba = new GrapeCity.ActiveReports.SectionReportModel.Label();
             this.label9 = new GrapeCity.ActiveReports.SectionReportModel.Label();
@@ -100,7 +100,7 @@ namespace Probador.Reporte
             ((System.ComponentModel.ISupportInitialize)(this.label7)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.lblNombreCliente)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.picture1)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.lbltelefnosCliente)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lblTelefonosCliente)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.label8)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.lblClienteAsisteAlaPrueba)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.label9)).BeginInit();
@@ -326,16 +326,16 @@ namespace Probador.Reporte
             this.picture1.Top = 0.742F;
             this.picture1.Width = 0.2820001F;
             // 
-            // lbltelefnosCliente
+            // lblTelefonosCliente
             // 
-            this.lbltelefnosCliente.Height = 0.258F;
-            this.lbltelefnosCliente.HyperLink = null;
-            this.lbltelefnosCliente.Left = 4.006F;
-            this.lbltelefnosCliente.Name = "lbltelefnosCliente";
-            this.lbltelefnosCliente.Style = "font-family: Arial Narrow; font-size: 9.75pt; vertical-align: middle; ddo-char-set: 0";
-            this.lbltelefnosCliente.Text = "99999999999";
-            this.lbltelefnosCliente.Top = 0.754F;
-            this.lbltelefnosCliente.Width = 3.523F;
+            this.lblTelefonosCliente.Height = 0.258F;
+            this.lblTelefonosCliente.HyperLink = null;
+            this.lblTelefonosCliente.Left = 4.006F;
+            this.lblTelefonosCliente.Name = "lblTelefonosCliente";
+            this.lblTelefonosCliente.Style = "font-family: Arial Narrow; font-size: 9.75pt; vertical-align: middle; ddo-char-set: 0";
+            this.lblTelefonosCliente.Text = "99999999999";
+            this.lblTelefonosCliente.Top = 0.754F;
+            this.lblTelefonosCliente.Width = 3.523F;
             // 
             // label8
             // 
@@ -839,7 +839,7 @@ namespace Probador.Reporte
             this.lblNombreCliente,
             this.line1,
             this.picture1,
-            this.lbltelefnosCliente,
+            this.lblTelefonosCliente,
             this.label8,
             this.lblClienteAsisteAlaPrueba,
             this.label9,
@@ -1058,7 +1058,7 @@ namespace Probador.Reporte
             ((System.ComponentModel.ISupportInitialize)(this.label7)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.lblNombreCliente)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.picture1)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.lbltelefnosCliente)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lblTelefonosCliente)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.label8)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.lblClienteAsisteAlaPrueba)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.label9)).EndInit();
@@ -1129,7 +1129,7 @@ namespace Probador.Reporte
         private GrapeCity.ActiveReports.SectionReportModel.Label lblNombreCliente;
         private GrapeCity.ActiveReports.SectionReportModel.Line line1;
         private GrapeCity.ActiveReports.SectionReportModel.Picture picture1;
-        private GrapeCity.ActiveReports.SectionReportModel.Label lbltelefnosCliente;
+        private GrapeCity.ActiveReports.SectionReportModel.Label lblTelefonosCliente;
         private GrapeCity.ActiveReports.SectionReportModel.Label label8;
         private GrapeCity.ActiveReports.SectionReportModel.Label lblClienteAsisteAlaPrueba;
         private GrapeCity.ActiveReports.SectionReportModel.Label label9;

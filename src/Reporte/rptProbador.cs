@@ -53,7 +53,7 @@ namespace Probador.Reporte
                 {
                     this.lblCono.Text = Ficha1.ProCono;
                     this.lblNombreCliente.Text = Ficha1.ProNombreCliente;
-                    this.lbltelefnosCliente.Text = Ficha1.ProTelefonos;
+                    this.lblTelefonosCliente.Text = Ficha1.ProTelefonos;
                     this.lblVehiculo.Text = Ficha1.ProVehiculoDescripcion;
                     this.lblNumeroOT.Text = Ficha1.ProIdOrdenTrabajo.ToString();
                 }
@@ -196,11 +196,11 @@ namespace Probador.Reporte
 
                                 if (!string.IsNullOrEmpty(Ficha1.ProTelefonos))
                                 {
-                                    this.lbltelefnosCliente.Text = Ficha1.ProTelefonos.ToUpper();
+                                    this.lblTelefonosCliente.Text = Ficha1.ProTelefonos.ToUpper();
                                 }
                                 else
                                 {
-                                    this.lbltelefnosCliente.Text = "";
+                                    this.lblTelefonosCliente.Text = "";
 
                                 }
 
