@@ -23,7 +23,7 @@ namespace Probador.Reporte
 
         #endregion
 
-        #region Contructor
+        #region Constructores
 
 
 
